@@ -6,7 +6,7 @@ public class View_Page_ResourceManage_UserControl_AddIPPool : System.Web.UI.User
     /// The owning page supplies the save logic through this delegate; this control only forwards
     /// the click.
     /// </summary>
-    private EventHandler AddIPPoolEventHandler;
+    public EventHandler AddIPPoolEventHandler;
 
     protected System.Web.Profile.DefaultProfile Profile
     {
